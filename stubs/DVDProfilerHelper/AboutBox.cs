@@ -12,6 +12,8 @@ namespace MelviLin.DVDProfiler.DVDProfilerHelper
     {
         public AboutBox(Assembly assembly)
         {
+            String title = GetAttribute<AssemblyTitleAttribute>(assembly)?.Title;
+
             Label infoLabel = new Label();
 
             infoLabel.Name = "InfoLabel";
@@ -19,7 +21,7 @@ namespace MelviLin.DVDProfiler.DVDProfilerHelper
             infoLabel.Size = new Size(300, 100);
             infoLabel.Text = String.Join(Environment.NewLine, new String[]
                 {
-                    GetAttribute<AssemblyTitleAttribute>(assembly)?.Title,
+                    title,
                     "Version " + assembly.GetName().Version,
                     GetAttribute<AssemblyCopyrightAttribute>(assembly)?.Copyright,
                     GetAttribute<AssemblyCompanyAttribute>(assembly)?.Company,
@@ -40,7 +42,7 @@ namespace MelviLin.DVDProfiler.DVDProfilerHelper
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "About " + infoLabel.Text.Split('\n')[0].Trim();
+            this.Text = "About " + title;
         }
 
         private static T GetAttribute<T>(Assembly assembly) where T : Attribute
