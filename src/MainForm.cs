@@ -46,9 +46,9 @@ namespace MelviLin.DVDProfiler.AddingTime
                     }
                     else
                     {
-                        // Every part is capped at 59, including the hours part, so a single entry
+                        // Every part lies from 0 to 59, including the hours part, so a single entry
                         // is at most 59:59:59.
-                        if (timePart > 59)
+                        if ((timePart < 0) || (timePart > 59))
                         {
                             MessageBox.Show("Invalid Time Part: " + part);
 

@@ -27,6 +27,7 @@ namespace MelviLin.DVDProfiler.AddingTime.Tests
                 Assert.Equal("Invalid Time Format!", Ui.Dialog(() => Ui.Type(form, "1:02:03:04")));
                 Assert.Equal("Not a Number: x", Ui.Dialog(() => Ui.Type(form, "1:x")));
                 Assert.Equal("Invalid Time Part: 60", Ui.Dialog(() => Ui.Type(form, "1:60")));
+                Assert.Equal("Invalid Time Part: -5", Ui.Dialog(() => Ui.Type(form, "1:-5")));
                 Assert.Equal(added, Ui.Items(form, "ListBox"));
             }
         }
