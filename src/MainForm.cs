@@ -179,7 +179,7 @@ namespace MelviLin.DVDProfiler.AddingTime
             // The fractional minutes must be taken from the total before the loop variable is
             // reduced to hours and minutes below. Moving this line later would drop the hours and
             // minutes.
-            Decimal fractalMinutes = CalcFractalMinutes(seconds);
+            Decimal fractionalMinutes = CalcFractionalMinutes(seconds);
 
             Int32 hh = seconds / 3600;
 
@@ -194,11 +194,11 @@ namespace MelviLin.DVDProfiler.AddingTime
 
             // AwayFromZero rounds halves up. For example, 150 seconds is 2.5 minutes and shows as
             // 3, where the default banker's rounding would give 2.
-            middleTimeTextBox.Text = Math.Round(fractalMinutes, 2, MidpointRounding.AwayFromZero).ToString();
-            shortTimeTextBox.Text = Math.Round(fractalMinutes, 0, MidpointRounding.AwayFromZero).ToString();
+            middleTimeTextBox.Text = Math.Round(fractionalMinutes, 2, MidpointRounding.AwayFromZero).ToString();
+            shortTimeTextBox.Text = Math.Round(fractionalMinutes, 0, MidpointRounding.AwayFromZero).ToString();
         }
 
-        private static Decimal CalcFractalMinutes(Int32 seconds)
+        private static Decimal CalcFractionalMinutes(Int32 seconds)
         {
             // The cast to Decimal comes before the division, so the fraction is kept. Integer
             // division would turn 90 seconds into 1 instead of 1.5.
@@ -286,13 +286,13 @@ namespace MelviLin.DVDProfiler.AddingTime
 
                     Int32 seconds = CalcSeconds(line);
 
-                    Decimal fractalMinutes = CalcFractalMinutes(seconds);
+                    Decimal fractionalMinutes = CalcFractionalMinutes(seconds);
 
                     // Each row is written as the time, a tab, then whole minutes rounded the same
                     // way as Calc.
                     sb.Append(line);
                     sb.Append("\t");
-                    sb.AppendLine(Math.Round(fractalMinutes, 0, MidpointRounding.AwayFromZero).ToString());
+                    sb.AppendLine(Math.Round(fractionalMinutes, 0, MidpointRounding.AwayFromZero).ToString());
                 }
 
                 // The divider length counts 8 characters for the tab between the total and the
