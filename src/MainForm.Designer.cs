@@ -368,7 +368,7 @@ namespace MelviLin.DVDProfiler.AddingTime
             this.MinimizeBox = false;
             this.Name = "MainForm";
             this.Text = "AddingTime";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -325,7 +325,7 @@ namespace MelviLin.DVDProfiler.AddingTime
         /// <summary>
         /// Gives every control its own ToolTip instance with its help text.
         /// </summary>
-        private void Form1_Load(Object sender, EventArgs e)
+        private void MainForm_Load(Object sender, EventArgs e)
         {
             ToolTip toolTip = new ToolTip();
 
